@@ -43,7 +43,7 @@ namespace TelreRix
 			this.Label17 = new System.Windows.Forms.Label();
 			this.txtWebPublicSiteAddress = new System.Windows.Forms.TextBox();
 			this.txtFilePath = new System.Windows.Forms.TextBox();
-			this.cmbFileBrowse = new System.Windows.Forms.Button();
+			this.cmdFileBrowse = new System.Windows.Forms.Button();
 			this.Label4 = new System.Windows.Forms.Label();
 			this.cbWebFarm = new System.Windows.Forms.CheckBox();
 			this.GroupBox7 = new System.Windows.Forms.GroupBox();
@@ -264,7 +264,7 @@ namespace TelreRix
 			this.GroupBox8.Controls.Add(this.Label17);
 			this.GroupBox8.Controls.Add(this.txtWebPublicSiteAddress);
 			this.GroupBox8.Controls.Add(this.txtFilePath);
-			this.GroupBox8.Controls.Add(this.cmbFileBrowse);
+			this.GroupBox8.Controls.Add(this.cmdFileBrowse);
 			this.GroupBox8.Controls.Add(this.Label4);
 			this.GroupBox8.Controls.Add(this.cbWebFarm);
 			this.GroupBox8.Location = new System.Drawing.Point(35, 269);
@@ -386,14 +386,14 @@ namespace TelreRix
 			this.txtFilePath.Size = new System.Drawing.Size(512, 26);
 			this.txtFilePath.TabIndex = 4;
 			// 
-			// cmbFileBrowse
+			// cmdFileBrowse
 			// 
-			this.cmbFileBrowse.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
-			this.cmbFileBrowse.Image = ((System.Drawing.Image)(resources.GetObject("cmbFileBrowse.Image")));
-			this.cmbFileBrowse.Location = new System.Drawing.Point(730, 323);
-			this.cmbFileBrowse.Name = "cmbFileBrowse";
-			this.cmbFileBrowse.Size = new System.Drawing.Size(38, 30);
-			this.cmbFileBrowse.TabIndex = 8;
+			this.cmdFileBrowse.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+			this.cmdFileBrowse.Image = ((System.Drawing.Image)(resources.GetObject("cmdFileBrowse.Image")));
+			this.cmdFileBrowse.Location = new System.Drawing.Point(730, 323);
+			this.cmdFileBrowse.Name = "cmdFileBrowse";
+			this.cmdFileBrowse.Size = new System.Drawing.Size(38, 30);
+			this.cmdFileBrowse.TabIndex = 8;
 			// 
 			// Label4
 			// 
@@ -1948,7 +1948,7 @@ namespace TelreRix
 		private System.Windows.Forms.Label Label17;
 		private System.Windows.Forms.TextBox txtWebPublicSiteAddress;
 		private System.Windows.Forms.TextBox txtFilePath;
-		private System.Windows.Forms.Button cmbFileBrowse;
+		private System.Windows.Forms.Button cmdFileBrowse;
 		private System.Windows.Forms.Label Label4;
 		private System.Windows.Forms.CheckBox cbWebFarm;
 		private System.Windows.Forms.GroupBox GroupBox7;
