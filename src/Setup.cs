@@ -77,7 +77,7 @@ namespace TelreRix
 			this.Label51 = new System.Windows.Forms.Label();
 			this.rbWebSMTPSSL = new System.Windows.Forms.RadioButton();
 			this.rbWebSMTPNone = new System.Windows.Forms.RadioButton();
-			this.fbSMTPPath = new System.Windows.Forms.Button();
+			this.cmdSMTPPath = new System.Windows.Forms.Button();
 			this.Label47 = new System.Windows.Forms.Label();
 			this.txtSMTPPath = new System.Windows.Forms.TextBox();
 			this.Label45 = new System.Windows.Forms.Label();
@@ -663,7 +663,7 @@ namespace TelreRix
 			this.GroupBox4.Controls.Add(this.Label51);
 			this.GroupBox4.Controls.Add(this.rbWebSMTPSSL);
 			this.GroupBox4.Controls.Add(this.rbWebSMTPNone);
-			this.GroupBox4.Controls.Add(this.fbSMTPPath);
+			this.GroupBox4.Controls.Add(this.cmdSMTPPath);
 			this.GroupBox4.Controls.Add(this.Label47);
 			this.GroupBox4.Controls.Add(this.txtSMTPPath);
 			this.GroupBox4.Controls.Add(this.Label45);
@@ -726,14 +726,14 @@ namespace TelreRix
 			this.rbWebSMTPNone.Text = "None";
 			this.rbWebSMTPNone.UseVisualStyleBackColor = true;
 			// 
-			// fbSMTPPath
+			// cmdSMTPPath
 			// 
-			this.fbSMTPPath.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
-			this.fbSMTPPath.Image = ((System.Drawing.Image)(resources.GetObject("fbSMTPPath.Image")));
-			this.fbSMTPPath.Location = new System.Drawing.Point(637, 245);
-			this.fbSMTPPath.Name = "fbSMTPPath";
-			this.fbSMTPPath.Size = new System.Drawing.Size(38, 30);
-			this.fbSMTPPath.TabIndex = 52;
+			this.cmdSMTPPath.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+			this.cmdSMTPPath.Image = ((System.Drawing.Image)(resources.GetObject("cmdSMTPPath.Image")));
+			this.cmdSMTPPath.Location = new System.Drawing.Point(637, 245);
+			this.cmdSMTPPath.Name = "cmdSMTPPath";
+			this.cmdSMTPPath.Size = new System.Drawing.Size(38, 30);
+			this.cmdSMTPPath.TabIndex = 52;
 			// 
 			// Label47
 			// 
@@ -1982,7 +1982,7 @@ namespace TelreRix
 		private System.Windows.Forms.Label Label51;
 		private System.Windows.Forms.RadioButton rbWebSMTPSSL;
 		private System.Windows.Forms.RadioButton rbWebSMTPNone;
-		private System.Windows.Forms.Button fbSMTPPath;
+		private System.Windows.Forms.Button cmdSMTPPath;
 		private System.Windows.Forms.Label Label47;
 		private System.Windows.Forms.TextBox txtSMTPPath;
 		private System.Windows.Forms.Label Label45;

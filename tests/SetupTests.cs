@@ -51,7 +51,7 @@ namespace TelreRix.Tests
 			TabControl tabs = Find<TabControl>(form, "tcFiles");
 			Assert.Equal(new[] { "Files", "Registration", "Schedule", "Mail", "Database", "LDAP", "Google", "Logging" },
 				tabs.TabPages.Cast<TabPage>().Select(p => p.Text.Trim()).ToArray());
-			foreach (string name in new[] { "cmdDAPath", "cmdFileBrowse", "cmdWebBrowse", "fbSMTPPath" })
+			foreach (string name in new[] { "cmdDAPath", "cmdFileBrowse", "cmdWebBrowse", "cmdSMTPPath" })
 				Assert.NotNull(Find<Button>(form, name).Image);
 		}
 
