@@ -26,7 +26,7 @@ namespace TelreRix
 		[System.Diagnostics.DebuggerStepThrough()]
 		private void InitializeComponent() {
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Setup));
-			this.tcFiles = new System.Windows.Forms.TabControl();
+			this.tcSettings = new System.Windows.Forms.TabControl();
 			this.tpFiles = new System.Windows.Forms.TabPage();
 			this.GroupBox8 = new System.Windows.Forms.GroupBox();
 			this.cmdDAPath = new System.Windows.Forms.Button();
@@ -201,7 +201,7 @@ namespace TelreRix
 			this.cmdNewSite = new System.Windows.Forms.Button();
 			this.cmdDelete = new System.Windows.Forms.Button();
 			this.btnApplyToWebsite = new System.Windows.Forms.Button();
-			this.tcFiles.SuspendLayout();
+			this.tcSettings.SuspendLayout();
 			this.tpFiles.SuspendLayout();
 			this.GroupBox8.SuspendLayout();
 			this.GroupBox7.SuspendLayout();
@@ -222,21 +222,21 @@ namespace TelreRix
 			this.tpLogging.SuspendLayout();
 			this.SuspendLayout();
 			// 
-			// tcFiles
+			// tcSettings
 			// 
-			this.tcFiles.Controls.Add(this.tpFiles);
-			this.tcFiles.Controls.Add(this.tpRegistration);
-			this.tcFiles.Controls.Add(this.tpSchedule);
-			this.tcFiles.Controls.Add(this.tpMail);
-			this.tcFiles.Controls.Add(this.tpDatabase);
-			this.tcFiles.Controls.Add(this.LDAP);
-			this.tcFiles.Controls.Add(this.Google);
-			this.tcFiles.Controls.Add(this.tpLogging);
-			this.tcFiles.Location = new System.Drawing.Point(8, 53);
-			this.tcFiles.Name = "tcFiles";
-			this.tcFiles.SelectedIndex = 0;
-			this.tcFiles.Size = new System.Drawing.Size(896, 732);
-			this.tcFiles.TabIndex = 0;
+			this.tcSettings.Controls.Add(this.tpFiles);
+			this.tcSettings.Controls.Add(this.tpRegistration);
+			this.tcSettings.Controls.Add(this.tpSchedule);
+			this.tcSettings.Controls.Add(this.tpMail);
+			this.tcSettings.Controls.Add(this.tpDatabase);
+			this.tcSettings.Controls.Add(this.LDAP);
+			this.tcSettings.Controls.Add(this.Google);
+			this.tcSettings.Controls.Add(this.tpLogging);
+			this.tcSettings.Location = new System.Drawing.Point(8, 53);
+			this.tcSettings.Name = "tcSettings";
+			this.tcSettings.SelectedIndex = 0;
+			this.tcSettings.Size = new System.Drawing.Size(896, 732);
+			this.tcSettings.TabIndex = 0;
 			// 
 			// tpFiles
 			// 
@@ -1887,7 +1887,7 @@ namespace TelreRix
 			this.Controls.Add(this.cmdPrev);
 			this.Controls.Add(this.lblWebSite);
 			this.Controls.Add(this.sbSettings);
-			this.Controls.Add(this.tcFiles);
+			this.Controls.Add(this.tcSettings);
 			this.Controls.Add(this.btnCancel);
 			this.Controls.Add(this.btnSave);
 			this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
@@ -1896,7 +1896,7 @@ namespace TelreRix
 			this.Name = "Setup";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "Task Manager Settings";
-			this.tcFiles.ResumeLayout(false);
+			this.tcSettings.ResumeLayout(false);
 			this.tpFiles.ResumeLayout(false);
 			this.GroupBox8.ResumeLayout(false);
 			this.GroupBox8.PerformLayout();
@@ -1931,7 +1931,7 @@ namespace TelreRix
 		}
 		#endregion
 
-		private System.Windows.Forms.TabControl tcFiles;
+		private System.Windows.Forms.TabControl tcSettings;
 		private System.Windows.Forms.TabPage tpFiles;
 		private System.Windows.Forms.GroupBox GroupBox8;
 		private System.Windows.Forms.Button cmdDAPath;

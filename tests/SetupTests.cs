@@ -27,7 +27,7 @@ namespace TelreRix.Tests
 		// Brings the tab forward as a user's click on it does.
 		private TabPage Open(string tab) {
 			TabPage page = Find<TabPage>(form, tab);
-			Find<TabControl>(form, "tcFiles").SelectedTab = page;
+			Find<TabControl>(form, "tcSettings").SelectedTab = page;
 			Application.DoEvents();
 			return page;
 		}
@@ -48,7 +48,7 @@ namespace TelreRix.Tests
 		public void StartShowsTitleIconTabsAndBrowseImages() {
 			Assert.Equal("Task Manager Settings", form.Text);
 			Assert.Equal(16, form.Icon.Width);
-			TabControl tabs = Find<TabControl>(form, "tcFiles");
+			TabControl tabs = Find<TabControl>(form, "tcSettings");
 			Assert.Equal(new[] { "Files", "Registration", "Schedule", "Mail", "Database", "LDAP", "Google", "Logging" },
 				tabs.TabPages.Cast<TabPage>().Select(p => p.Text.Trim()).ToArray());
 			foreach (string name in new[] { "cmdDAPath", "cmdFileBrowse", "cmdWebBrowse", "cmdSMTPPath" })
